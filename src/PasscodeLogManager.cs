@@ -2,7 +2,6 @@ namespace Torritix.SupportAssist.Client.Logger
 {
     using System;
     using System.IO;
-    using Torritix.SupportAssist.Client.Logger;
 
     /// <summary>
     /// Log manager for Passcode
